@@ -1,0 +1,5 @@
+namespace ASP {
+	// The site's application class, which ASP.NET makes from Global.asax.
+	public class global_asax : System.Web.HttpApplication {
+	}
+}
